@@ -5,9 +5,6 @@ class Typ : ICloneable, IComparable<Typ>
 	public int A = 1;
 	public override bool Equals(object obj)
 	{
-		// Throws on null instead of returning false.
-		if (obj == null)
-			throw new ArgumentNullException("obj");
 		if (!(obj is Typ))
 			return false;
 		return A == ((Typ)obj).A;
